@@ -1,0 +1,402 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf.Meta;
+
+public sealed partial class EvnoRia : TypeModel {
+    /// <summary>
+    /// Runs once per application domain, before the first use of any static member of EvnoRia or
+    /// the first instance is created, and the runtime makes that single run thread-safe. If
+    /// anything in here throws, every later use of the class fails with
+    /// TypeInitializationException. One bad entry therefore disables the whole model, not just the
+    /// type it names.
+    /// </summary>
+    static EvnoRia() {
+        // The capacity of 359 is the exact entry count: indices run from 0 through 358 with no
+        // gaps, so the table is sized once and never grows while it is being filled. Adding a type
+        // means raising this number too. Leaving it unchanged still works, but costs one resize
+        // during startup.
+        knownTypes = new Dictionary<System.Type, int>(359);
+        // Each type maps to its position in a list sorted by type name without regard to case,
+        // starting at 0. Because the numbers are positions, inserting a type in the middle shifts
+        // every later index by one. For example, a new type that sorts before MsgProto would move
+        // MsgProto from 268 to 269, and every entry after it likewise. Anything that relies on
+        // these numbers must move with them in the same change.
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityBaseStat), 0);
+        // Add throws ArgumentException when a key is already present. Listing a type twice, even
+        // with two different indices, makes the static constructor fail on first use rather than
+        // at build time.
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityBehaviorType), 1);
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityBuffStat), 2);
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityBuffTriggerAction), 3);
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityBuffTriggerType), 4);
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityDamageType), 5);
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityDeathType), 6);
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityDeployTargetLoc), 7);
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityGrowthStat), 8);
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityPayloadAction), 9);
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityPayloadBehaviorType), 10);
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityPayloadDeliveryType), 11);
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityPayloadType), 12);
+        knownTypes.Add(typeof(net.velmevel.proto.AbilitySlot), 13);
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityStatModType), 14);
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityTargetPoint), 15);
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityTargetShape), 16);
+        knownTypes.Add(typeof(net.velmevel.proto.AbilityTargetType), 17);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceApplicationInfo), 18);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceBrief), 19);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceDataBlob), 20);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceDetail), 21);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceEvent), 22);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceGuardian), 23);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceGuardianHireHistory), 24);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceGuardianHireRecord), 25);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceGuardianInfo), 26);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceGuardiansDetail), 27);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceMember), 28);
+        knownTypes.Add(typeof(net.velmevel.proto.AlliancePosition), 29);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceRaidsChapter), 30);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceRaidsChapterBrief), 31);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceRaidsContribution), 32);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceRaidsHero), 33);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceRaidsRecord), 34);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceRaidsRequestQueue), 35);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceRaidsRequestQueueInfo), 36);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceRaidsState), 37);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceRaidsTry), 38);
+        knownTypes.Add(typeof(net.velmevel.proto.AllianceType), 39);
+        knownTypes.Add(typeof(net.velmevel.proto.BattleDataBlob), 40);
+        knownTypes.Add(typeof(net.velmevel.proto.BattleHero), 41);
+        knownTypes.Add(typeof(net.velmevel.proto.BattleInfo), 42);
+        knownTypes.Add(typeof(net.velmevel.proto.BattleInfoPlayer), 43);
+        knownTypes.Add(typeof(net.velmevel.proto.BattleMode), 44);
+        knownTypes.Add(typeof(net.velmevel.proto.BattleState), 45);
+        knownTypes.Add(typeof(net.velmevel.proto.BattleTeamHero), 46);
+        knownTypes.Add(typeof(net.velmevel.proto.BattleTeamType), 47);
+        knownTypes.Add(typeof(net.velmevel.proto.BiLog), 48);
+        knownTypes.Add(typeof(net.velmevel.proto.Broadcast), 49);
+        knownTypes.Add(typeof(net.velmevel.proto.BuildingGatherInfo), 50);
+        knownTypes.Add(typeof(net.velmevel.proto.BuildingInfo), 51);
+        knownTypes.Add(typeof(net.velmevel.proto.BuildingType), 52);
+        knownTypes.Add(typeof(net.velmevel.proto.CampaignDifficulty), 53);
+        knownTypes.Add(typeof(net.velmevel.proto.CampaignRecord), 54);
+        knownTypes.Add(typeof(net.velmevel.proto.CampaignTriggerRecord), 55);
+        knownTypes.Add(typeof(net.velmevel.proto.ClientErrorType), 56);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyAbility), 57);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyDie), 58);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyDisableProcPayload), 59);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyEnableProcPayload), 60);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyFireProjectile), 61);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyMarch), 62);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyMovePath), 63);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyMovePoint), 64);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyMoveTarget), 65);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyRemoveBuff), 66);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyRemoveEnergy), 67);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmySetTarget), 68);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmySpawn), 69);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyStun), 70);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyTakeBuff), 71);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyTakeDamage), 72);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyTakeLifeSteal), 73);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyTeleportPoint), 74);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandArmyVictory), 75);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandBody), 76);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandHeader), 77);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatCommandId), 78);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatHeroState), 79);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatHeroStatus), 80);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatOpponentInfo), 81);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatPairType), 82);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatPvpEndPlayerData), 83);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatPvpRatingNty), 84);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatRealmResult), 85);
+        knownTypes.Add(typeof(net.velmevel.proto.CombatResult), 86);
+        knownTypes.Add(typeof(net.velmevel.proto.Crusader), 87);
+        knownTypes.Add(typeof(net.velmevel.proto.CrusaderChest), 88);
+        knownTypes.Add(typeof(net.velmevel.proto.CrusaderHero), 89);
+        knownTypes.Add(typeof(net.velmevel.proto.CrusaderLevel), 90);
+        knownTypes.Add(typeof(net.velmevel.proto.CrusaderLootRecord), 91);
+        knownTypes.Add(typeof(net.velmevel.proto.DataHeader), 92);
+        knownTypes.Add(typeof(net.velmevel.proto.DataRow), 93);
+        knownTypes.Add(typeof(net.velmevel.proto.DataSpreadsheet), 94);
+        knownTypes.Add(typeof(net.velmevel.proto.DefenderInfo), 95);
+        knownTypes.Add(typeof(net.velmevel.proto.Dungeon), 96);
+        knownTypes.Add(typeof(net.velmevel.proto.ErrorCode), 97);
+        knownTypes.Add(typeof(net.velmevel.proto.EventInfo), 98);
+        knownTypes.Add(typeof(net.velmevel.proto.EventRewardRecord), 99);
+        knownTypes.Add(typeof(net.velmevel.proto.EventStartType), 100);
+        knownTypes.Add(typeof(net.velmevel.proto.FlankBonus), 101);
+        knownTypes.Add(typeof(net.velmevel.proto.FreeChestInfo), 102);
+        knownTypes.Add(typeof(net.velmevel.proto.FreeChestSnapshot), 103);
+        knownTypes.Add(typeof(net.velmevel.proto.GameAdmin), 104);
+        knownTypes.Add(typeof(net.velmevel.proto.GameDataSync), 105);
+        knownTypes.Add(typeof(net.velmevel.proto.GameDate), 106);
+        knownTypes.Add(typeof(net.velmevel.proto.GameEventType), 107);
+        knownTypes.Add(typeof(net.velmevel.proto.GameMode), 108);
+        knownTypes.Add(typeof(net.velmevel.proto.GameThing), 109);
+        knownTypes.Add(typeof(net.velmevel.proto.GameThingInfo), 110);
+        knownTypes.Add(typeof(net.velmevel.proto.HeroExpSource), 111);
+        knownTypes.Add(typeof(net.velmevel.proto.HeroGetExpSourceType), 112);
+        knownTypes.Add(typeof(net.velmevel.proto.HeroInfo), 113);
+        knownTypes.Add(typeof(net.velmevel.proto.HeroIngredient), 114);
+        knownTypes.Add(typeof(net.velmevel.proto.HeroPowerInfo), 115);
+        knownTypes.Add(typeof(net.velmevel.proto.HeroPropertyTest), 116);
+        knownTypes.Add(typeof(net.velmevel.proto.HeroState), 117);
+        knownTypes.Add(typeof(net.velmevel.proto.HeroTest), 118);
+        knownTypes.Add(typeof(net.velmevel.proto.IdNameMapping), 119);
+        knownTypes.Add(typeof(net.velmevel.proto.ItemUpdateInfo), 120);
+        knownTypes.Add(typeof(net.velmevel.proto.KeyLootRecord), 121);
+        knownTypes.Add(typeof(net.velmevel.proto.LeagueType), 122);
+        knownTypes.Add(typeof(net.velmevel.proto.Limitations), 123);
+        knownTypes.Add(typeof(net.velmevel.proto.LootType), 124);
+        knownTypes.Add(typeof(net.velmevel.proto.Mail), 125);
+        knownTypes.Add(typeof(net.velmevel.proto.Mailbox), 126);
+        // Mailbox sits before MailOp because the order ignores case ('b' before 'o'). An ordinal
+        // sort would place the uppercase 'O' first and swap indices 126 and 127.
+        knownTypes.Add(typeof(net.velmevel.proto.MailOp), 127);
+        knownTypes.Add(typeof(net.velmevel.proto.MatchRecord), 128);
+        knownTypes.Add(typeof(net.velmevel.proto.MemArmoryMgr), 129);
+        knownTypes.Add(typeof(net.velmevel.proto.MemBattleTeam), 130);
+        knownTypes.Add(typeof(net.velmevel.proto.MemHero), 131);
+        knownTypes.Add(typeof(net.velmevel.proto.MemHeroMgr), 132);
+        // MemHeroMgr and MenArmoryItem differ only in their third letter, and 'm' comes before
+        // 'n', so 132 comes before 133. Near-identical prefixes like these are easy to misplace
+        // when inserting by hand.
+        knownTypes.Add(typeof(net.velmevel.proto.MenArmoryItem), 133);
+        knownTypes.Add(typeof(net.velmevel.proto.MenUnitEquipInfo), 134);
+        knownTypes.Add(typeof(net.velmevel.proto.MessageAsset), 135);
+        knownTypes.Add(typeof(net.velmevel.proto.MessageBody), 136);
+        knownTypes.Add(typeof(net.velmevel.proto.MessageHeader), 137);
+        knownTypes.Add(typeof(net.velmevel.proto.MessageId), 138);
+        knownTypes.Add(typeof(net.velmevel.proto.MessageVersion), 139);
+        knownTypes.Add(typeof(net.velmevel.proto.MonthlyPackage), 140);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceApplicationOpReq), 141);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceApplicationOpRsp), 142);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceApplicationsRsp), 143);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceChangeSettingReq), 144);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceChangeSettingRsp), 145);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceCreateReq), 146);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceCreateRsp), 147);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceDetailRsp), 148);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceFindReq), 149);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceFindRsp), 150);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceGroupMailReq), 151);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceGuardianDispatchReq), 152);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceGuardianDispatchRsp), 153);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceGuardianRecallReq), 154);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceGuardianRecallRsp), 155);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceGuardiansHireableReq), 156);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceGuardiansHireableRsp), 157);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceGuardiansRsp), 158);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceJoinReq), 159);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceJoinRsp), 160);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceKickReq), 161);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceKickRsp), 162);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceListRsp), 163);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceRaidsBriefRsp), 164);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceRaidsChapterDetailReq), 165);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceRaidsChapterDetailRsp), 166);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceRaidsChapterResetReq), 167);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceRaidsChapterResetRsp), 168);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceRaidsLootDetailReq), 169);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceRaidsLootDetailRsp), 170);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceRaidsLootRequestReq), 171);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceRaidsLootRequestRsp), 172);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceRepositionReq), 173);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceRepositionRsp), 174);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceWithdrawReq), 175);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgAllianceWithdrawRsp), 176);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgBiLog), 177);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCampaignRaidReq), 178);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCampaignRaidRsp), 179);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCampaignTrigger), 180);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgChangeShootingTowerReq), 181);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgChangeWorldChannelReq), 182);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgChangeWorldChannelRsp), 183);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCheatReportReq), 184);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgChestKeyPurchaseReq), 185);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgClientError), 186);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatBattleListReq), 187);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatBattleListRsp), 188);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatCommand), 189);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatCommandSet), 190);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatCommandSetHeader), 191);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatEndReq), 192);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatEndRsp), 193);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatInitReq), 194);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatInitRsp), 195);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatOpponentListReq), 196);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatOpponentListRsp), 197);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatReplayReq), 198);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatReplayRsp), 199);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatReplaySummaryReq), 200);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatReplaySummaryRsp), 201);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatStartReq), 202);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatStartRsp), 203);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombatSurrenderReq), 204);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCombineItemReq), 205);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCrusaderChestOpenReq), 206);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCrusaderNty), 207);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgCrusaderRestartReq), 208);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgDailyRewardReq), 209);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgDailyRewardRsp), 210);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgDefenderTeamNty), 211);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgDungeonNty), 212);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgDungeonQueryReq), 213);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgEventDataReq), 214);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgEventDataRsp), 215);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgExceptionRsp), 216);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgFortuneTellerDoRewardReq), 217);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgFortuneTellerDoRewardRsp), 218);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgFortuneTellerInfoReq), 219);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgFortuneTellerInfoRsp), 220);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgGameDataUpdateNty), 221);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgHeroChangeRuneReq), 222);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgHeroColorRankReq), 223);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgHeroGetExpReq), 224);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgHeroImproveColorRankReq), 225);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgHeroImproveStarReq), 226);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgHeroInfo), 227);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgHeroLevelAbilityReq), 228);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgHeroPowerChangedNty), 229);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgHeroSummonReq), 230);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgIdNameMappingReq), 231);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgIdNameMappingRsp), 232);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgItemUpdate), 233);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgLessonInfo), 234);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgMailListRsp), 235);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgMailOpReq), 236);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgMailOpRsp), 237);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgMailSendReq), 238);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgManorBuildCancelReq), 239);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgManorBuildCancelRsp), 240);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgManorBuildCompleteReq), 241);
+        // MsgManorBuildingInfoNty comes before MsgManorBuildReq for the same case-blind reason:
+        // after the shared "Build", 'i' precedes 'r'. Under an ordinal sort, 'R' would come first
+        // and entries 242 and 243 would trade places.
+        knownTypes.Add(typeof(net.velmevel.proto.MsgManorBuildingInfoNty), 242);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgManorBuildReq), 243);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgManorEnterRsp), 244);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgManorGatherReq), 245);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgManorGatherRsp), 246);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgOpenChestReq), 247);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgOpenChestRsp), 248);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPlayerBehaviourInfoRsp), 249);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPlayerBuffNty), 250);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPlayerChangeGameModeReq), 251);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPlayerChangeGameModeRsp), 252);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPlayerDataReq), 253);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPlayerDataRsp), 254);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPlayerPushEventNty), 255);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPlayerSetNameReq), 256);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPlayerSetNameRsp), 257);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPlayerUpdateIconReq), 258);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPlayerUpdateIconRsp), 259);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPlayerUpdateTimeZoneReq), 260);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPlayerUpdateTimeZoneRsp), 261);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPreCalcResponse), 262);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPremiumShopBuyReq), 263);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPremiumShopBuyRsp), 264);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPremiumShopConfirmReq), 265);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPremiumShopPreBuyReq), 266);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPremiumShopUpdateRsp), 267);
+        // MsgProto is matched as a distinct Type. A type that merely shares a name with another
+        // entry, such as BiLog at 48 and MsgBiLog at 177, still needs its own line and its own
+        // index.
+        knownTypes.Add(typeof(net.velmevel.proto.MsgProto), 268);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPveRefreshNty), 269);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPveResetReq), 270);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPvpHistoryRsp), 271);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPvpLeaderBoardRsp), 272);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPvpLevelChangedNty), 273);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPvpRefillReq), 274);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPvpRefillRsp), 275);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPvpRobotReq), 276);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgPvpRobotRsp), 277);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgQueryUserInfoBySnsReq), 278);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgQueryUserInfoBySnsRsp), 279);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgQuestCommitReq), 280);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgQuestCompleteReq), 281);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgQuestUpdateReq), 282);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgQuestUpdateRsp), 283);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgRolResetReq), 284);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgRtmInfoRsp), 285);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgRunePowerUpReq), 286);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgRunePowerUpRsp), 287);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgRuneUpdate), 288);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgSaveBattleTeamReq), 289);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgSaveDefenderTeamReq), 290);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgSellItemReq), 291);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgSet), 292);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgSimpleTestReq), 293);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgSimpleTestRsp), 294);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgStoreBuyReq), 295);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgStoreBuyRsp), 296);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgStoreRefreshReq), 297);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgStoreRefreshRsp), 298);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgStoreUpdateReq), 299);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgStoreUpdateRsp), 300);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgTournamentCreateReq), 301);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgTournamentJoinReq), 302);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgTournamentQueryReq), 303);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgTournamentQueryRsp), 304);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgTournamentStageReq), 305);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgTutorialLessonComplete), 306);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgTutorialLessonUpdate), 307);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgTutorialReset), 308);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgUserOptionSettings), 309);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgUserUpdateAccountInfoReq), 310);
+        knownTypes.Add(typeof(net.velmevel.proto.MsgVector3), 311);
+        knownTypes.Add(typeof(net.velmevel.proto.ODate), 312);
+        knownTypes.Add(typeof(net.velmevel.proto.PlayerBehaviourInfo), 313);
+        knownTypes.Add(typeof(net.velmevel.proto.PlayerBuffItem), 314);
+        knownTypes.Add(typeof(net.velmevel.proto.PlayerBuffs), 315);
+        knownTypes.Add(typeof(net.velmevel.proto.PlayerBuffType), 316);
+        knownTypes.Add(typeof(net.velmevel.proto.PlayerDataType), 317);
+        knownTypes.Add(typeof(net.velmevel.proto.PremiumBuyInfo), 318);
+        knownTypes.Add(typeof(net.velmevel.proto.PremiumRecord), 319);
+        knownTypes.Add(typeof(net.velmevel.proto.PropertyItem), 320);
+        knownTypes.Add(typeof(net.velmevel.proto.ProxyDefHero), 321);
+        knownTypes.Add(typeof(net.velmevel.proto.PushEvent), 322);
+        knownTypes.Add(typeof(net.velmevel.proto.PushEventType), 323);
+        knownTypes.Add(typeof(net.velmevel.proto.PvpInfo), 324);
+        knownTypes.Add(typeof(net.velmevel.proto.PvpLeaderBoardEntry), 325);
+        knownTypes.Add(typeof(net.velmevel.proto.QuestConditionType), 326);
+        knownTypes.Add(typeof(net.velmevel.proto.QuestHistoryNode), 327);
+        knownTypes.Add(typeof(net.velmevel.proto.QuestNode), 328);
+        knownTypes.Add(typeof(net.velmevel.proto.QuestStateType), 329);
+        knownTypes.Add(typeof(net.velmevel.proto.QuestType), 330);
+        knownTypes.Add(typeof(net.velmevel.proto.RealmMode), 331);
+        knownTypes.Add(typeof(net.velmevel.proto.ReplayMode), 332);
+        knownTypes.Add(typeof(net.velmevel.proto.ResourceType), 333);
+        knownTypes.Add(typeof(net.velmevel.proto.ResultHero), 334);
+        knownTypes.Add(typeof(net.velmevel.proto.RtmMType), 335);
+        knownTypes.Add(typeof(net.velmevel.proto.RtmOType), 336);
+        knownTypes.Add(typeof(net.velmevel.proto.Rune), 337);
+        knownTypes.Add(typeof(net.velmevel.proto.RuneAttr), 338);
+        knownTypes.Add(typeof(net.velmevel.proto.RuneSlot), 339);
+        knownTypes.Add(typeof(net.velmevel.proto.RuneUpdateInfo), 340);
+        knownTypes.Add(typeof(net.velmevel.proto.RuntimeEnv), 341);
+        knownTypes.Add(typeof(net.velmevel.proto.SessionDataBlob), 342);
+        knownTypes.Add(typeof(net.velmevel.proto.ShootingTower), 343);
+        knownTypes.Add(typeof(net.velmevel.proto.ShopStockType), 344);
+        // SNSPlatform follows ShopStockType because comparison ignores case: 's', then 'n' after
+        // 'h'. An all-caps prefix does not move an entry toward the front.
+        knownTypes.Add(typeof(net.velmevel.proto.SNSPlatform), 345);
+        knownTypes.Add(typeof(net.velmevel.proto.Store), 346);
+        knownTypes.Add(typeof(net.velmevel.proto.StoreGoods), 347);
+        knownTypes.Add(typeof(net.velmevel.proto.Team), 348);
+        knownTypes.Add(typeof(net.velmevel.proto.Tournament), 349);
+        knownTypes.Add(typeof(net.velmevel.proto.TournamentParticipant), 350);
+        knownTypes.Add(typeof(net.velmevel.proto.TournamentSit), 351);
+        knownTypes.Add(typeof(net.velmevel.proto.TutorialInfo), 352);
+        knownTypes.Add(typeof(net.velmevel.proto.TutorialLesson), 353);
+        knownTypes.Add(typeof(net.velmevel.proto.UnitEquipType), 354);
+        knownTypes.Add(typeof(net.velmevel.proto.UnitType), 355);
+        knownTypes.Add(typeof(net.velmevel.proto.UserDataBlob), 356);
+        knownTypes.Add(typeof(net.velmevel.proto.UserSetting), 357);
+        // The last entry is 358, one less than the capacity given above. The highest index plus
+        // one should always equal that capacity, and any addition or removal changes both.
+        knownTypes.Add(typeof(net.velmevel.proto.UserSettings), 358);
+    }
+}
