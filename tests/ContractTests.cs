@@ -9,7 +9,7 @@ using ProtoBuf.Meta;
 using Xunit;
 using EventInfo = net.velmevel.proto.EventInfo;
 
-/// <summary>Jobs 1 to 4, run by each model that derives from this class.</summary>
+/// <summary>The envelope, the lists and the unknown fields, run by each model that derives from this class.</summary>
 public abstract class ContractTests
 {
     protected abstract TypeModel Model { get; }

@@ -6,7 +6,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using Xunit;
 
-/// <summary>Jobs 1 to 4 through the precompiled model, and jobs 5 and 6.</summary>
+/// <summary>The contract tests through the precompiled model, and the model's own type table.</summary>
 public class EvnoRiaTests : ContractTests
 {
     protected override TypeModel Model { get; } = new EvnoRia();

@@ -1,7 +1,3 @@
-using gaic = global::System.ComponentModel;
-using st = global::System;
-using scg = global::System.Collections.Generic;
-
 namespace net.velmevel.proto
 {
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"MsgCombatBattleListRsp")]
